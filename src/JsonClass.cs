@@ -7,7 +7,6 @@
  */
 using System.Diagnostics;
 using Newtonsoft.Json;
-using Mapster;
 using Obsalin;
 
 namespace Obsalin
