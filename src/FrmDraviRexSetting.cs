@@ -136,7 +136,7 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
@@ -179,7 +179,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = lang.IsSaveOnlyHasPhone;
 
             LblInterval.Text = lang.Interval;
-            LblIntervalList.Text = lang.GetDetail;
+            LblIntervalList.Text = lang.GetList;
             LblIntervalNextPage.Text = lang.NextPage;
             LblIntervalDetail.Text = lang.GetDetail;
 
