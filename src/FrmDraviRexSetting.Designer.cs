@@ -335,7 +335,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Name = "FrmDraviRexSetting";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmDraviRexSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();
