@@ -209,8 +209,7 @@ namespace Obsalin
 
                         for (var i = 0; i < Exp_ary.Length; i += 1)
                         {
-                            var s = Exp_ary[i];
-                            FilterPhone_ary.Add(f + s + "\uF3FE\uF3FE");
+                            FilterPhone_ary.Add(f + Exp_ary[i] + "\uF3FE\uF3FE");
                         }
                         filter = string.Join("ẋẇ", FilterPhone_ary);
                     }

@@ -6,8 +6,6 @@
  * validation, conversion or shared state, so any call order works.
  */
 using System.Diagnostics;
-using Newtonsoft.Json;
-using Obsalin;
 
 namespace Obsalin
 {
